@@ -240,7 +240,7 @@ namespace LORVANO
         public string DOC_TRIB_XML_RPTA { get; set; }
         public string DOC_TRIB_XML_ENVIO { get; set; }
         byte[] vDOC_TRIB_PDF = new byte[] { };
-        public byte[] DOC_TRIB_PDF { get; set; }
+        public byte[] DOC_TRIB_PDF { get { return vDOC_TRIB_PDF; } set { vDOC_TRIB_PDF = value; } }
 
         public string MNT_TOT_EXONERADAS { get; set; }
         public decimal MNT_TOT_EXONERADAS_decimal { get { return Convert.ToDecimal(this.MNT_TOT_EXONERADAS); } }

@@ -19,7 +19,7 @@ namespace LORVANO
         [DataMember]
         public string TXT_VERS_ESTRUCT_UBL { get; set; }
         [DataMember]
-        public string TXT_SERIE_CORRELATIVO { get => TXT_SERIE + "-" + TXT_CORRELATIVO; }
+        public string TXT_SERIE_CORRELATIVO { get => TXT_SERIE + "-" + TXT_CORRELATIVO; private set { } }
         [DataMember]
         public string FEC_EMIS { get; set; }
         [DataMember]
@@ -72,10 +72,10 @@ namespace LORVANO
         /// null part leaves an empty segment, for example "--F001-12", instead of throwing.
         /// </summary>
         [DataMember]
-        public string NOMBRE_ARCHIVO { get => NUM_RUC_EMIS + "-" + COD_TIP_CPE + "-" + TXT_SERIE + "-" + TXT_CORRELATIVO; }
+        public string NOMBRE_ARCHIVO { get => NUM_RUC_EMIS + "-" + COD_TIP_CPE + "-" + TXT_SERIE + "-" + TXT_CORRELATIVO; private set { } }
 
         [DataMember]
-        public string NOMBRE_ARCHIVO_CORREO { get => TXT_SERIE + "-" + TXT_CORRELATIVO; }
+        public string NOMBRE_ARCHIVO_CORREO { get => TXT_SERIE + "-" + TXT_CORRELATIVO; private set { } }
         [DataMember]
         public string COD_RPTA_ENV_SUNAT { get; set; }
         [DataMember]
@@ -119,7 +119,7 @@ namespace LORVANO
         [DataMember]
         public string TXT_RESP { get; set; }
         [DataMember]
-        public string TXT_SERIE_CORRELATIVO_REF { get => TXT_SERIE_REF + "-" + TXT_CORRELATIVO_CPE_REF; }
+        public string TXT_SERIE_CORRELATIVO_REF { get => TXT_SERIE_REF + "-" + TXT_CORRELATIVO_CPE_REF; private set { } }
         [DataMember]
         public string COD_TIP_NC_ND_REF { get; set; }
         [DataMember]
@@ -135,7 +135,7 @@ namespace LORVANO
         /// and unparseable text throws on every read, including during serialization.
         /// </summary>
         [DataMember]
-        public string TXT_COD_COM_BAJA { get => "RA-" + Convert.ToDateTime(FEC_GENER_BAJA).ToString("yyyy-MM-dd").Replace("-", "") + "-" + TXT_CORRELATIVO_BAJA; }
+        public string TXT_COD_COM_BAJA { get => "RA-" + Convert.ToDateTime(FEC_GENER_BAJA).ToString("yyyy-MM-dd").Replace("-", "") + "-" + TXT_CORRELATIVO_BAJA; private set { } }
         [DataMember]
         public string TXT_CORRELATIVO_RESUMEN { get; set; }
         [DataMember]
@@ -146,7 +146,7 @@ namespace LORVANO
         /// throws NullReferenceException when the getter runs, serialization included.
         /// </summary>
         [DataMember]
-        public string TXT_COD_RESUMEN_BOLETA { get => "RC-" + FEC_GENE_DOC_SUNAT.Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; }
+        public string TXT_COD_RESUMEN_BOLETA { get => "RC-" + FEC_GENE_DOC_SUNAT.Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; private set { } }
 
         [DataMember]
         public string TICKET_ID_RECEP_SUNAT { get; set; }
@@ -229,10 +229,10 @@ namespace LORVANO
         /// </summary>
         public string NUM_CUOTA2 { get => "Cuota" + Convert.ToInt32(NUM_CUOTA).ToString("D3"); }
         /// <summary>
-        /// This parses MONTO_CUOTA2, not MONTO_CUOTA, and the constructor never sets MONTO_CUOTA2.
-        /// While it is null the result is 0, and non-numeric text throws.
+        /// This parses MONTO_CUOTA. The empty string the constructor sets throws FormatException,
+        /// as NUM_CUOTA2 does on its empty string, and so does non-numeric text.
         /// </summary>
-        public decimal MONTO_CUOTA_decimal { get => Convert.ToDecimal(MONTO_CUOTA2); }
+        public decimal MONTO_CUOTA_decimal { get => Convert.ToDecimal(MONTO_CUOTA); }
     }
     public class FAC_CREDITO_CUOTA_INTER
     {
