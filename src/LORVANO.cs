@@ -143,10 +143,10 @@ namespace LORVANO
         /// <summary>
         /// Unlike the voiding code, this one uses FEC_GENE_DOC_SUNAT as stored and only strips its
         /// dashes, so the text must already be in yyyy-MM-dd form to yield yyyyMMdd. A null value
-        /// throws NullReferenceException when the getter runs, serialization included.
+        /// leaves the date out, so a header with no summary date still serializes.
         /// </summary>
         [DataMember]
-        public string TXT_COD_RESUMEN_BOLETA { get => "RC-" + FEC_GENE_DOC_SUNAT.Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; private set { } }
+        public string TXT_COD_RESUMEN_BOLETA { get => "RC-" + FEC_GENE_DOC_SUNAT?.Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; private set { } }
 
         [DataMember]
         public string TICKET_ID_RECEP_SUNAT { get; set; }

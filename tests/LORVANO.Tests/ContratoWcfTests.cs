@@ -26,4 +26,15 @@ public class ContratoWcfTests
         Assert.Equal("20123456789-01-F001-123", leida.NOMBRE_ARCHIVO);
         Assert.Equal("RA-20240105-1", leida.TXT_COD_COM_BAJA);
     }
+
+    [Fact]
+    public void UnaFacturaSinFechaDeResumenTambienSeEscribe()
+    {
+        var cabecera = new FAC_CABECERA_WCF { NUM_RUC_EMIS = "20123456789", COD_TIP_CPE = "01", TXT_SERIE = "F001", TXT_CORRELATIVO = "123" };
+        var flujo = new MemoryStream();
+
+        new DataContractSerializer(typeof(FAC_CABECERA_WCF)).WriteObject(flujo, cabecera);
+
+        Assert.Contains("<TXT_COD_RESUMEN_BOLETA>RC--</TXT_COD_RESUMEN_BOLETA>", Encoding.UTF8.GetString(flujo.ToArray()));
+    }
 }
