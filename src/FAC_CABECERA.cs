@@ -431,8 +431,7 @@ namespace LORVANO
         public string PORCENTAJE_PERCEPCION_decimal { get {
                 try
                 {
-                    decimal _p = Convert.ToDecimal(this.PORCENTAJE_PERCEPCION) / 100m;
-                    return _p.ToString();
+                    return (Convert.ToDecimal(this.PORCENTAJE_PERCEPCION) / 100m).ToString();
                 }
                 catch (Exception) { return "0.00"; } } }
 

@@ -373,13 +373,11 @@ namespace LORVANO
                     // the quantity, rounded to five places. Example: a discount of 5 on 2 units at
                     // 50 gives 5 / 100 = 0.05000. Multiplying by 1.00000m forces five decimals
                     // even when the quotient is exact.
-                    decimal v = Math.Round(Convert.ToDecimal(MNT_DSCTO_ITEM) / (Convert.ToDecimal(VAL_UNIT_ITEM2) * Convert.ToDecimal(CANT_UNID_ITEM)) * 1.00000m, 5);
-                    return v.ToString();
+                    return Math.Round(Convert.ToDecimal(MNT_DSCTO_ITEM) / (Convert.ToDecimal(VAL_UNIT_ITEM2) * Convert.ToDecimal(CANT_UNID_ITEM)) * 1.00000m, 5).ToString();
                 }
                 catch
                 {
-                    decimal v = 0.000m;
-                    return v.ToString();
+                    return 0.000m.ToString();
                 }
             }
 

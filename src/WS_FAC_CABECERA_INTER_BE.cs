@@ -211,7 +211,7 @@ namespace LORVANO
         /// days gives different codes. TXT_CORRELATIVO_RESUMEN is not initialized, so a null value
         /// leaves the code ending in "-".
         /// </summary>
-        public string TXT_COD_RESUMEN_BOLETA { get { return "RC-" + System.DateTime.Today.ToString("yyyy-MM-dd").Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; } }
+        public string TXT_COD_RESUMEN_BOLETA { get { return "RC-" + DateTime.Today.ToString("yyyy-MM-dd").Replace("-", "") + "-" + TXT_CORRELATIVO_RESUMEN; } }
 
 
         public string TICKET_ID_RECEP_SUNAT { get; set; }
