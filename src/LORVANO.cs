@@ -388,8 +388,8 @@ namespace LORVANO
             {
                 // The base uses VAL_UNIT_ITEM, not VAL_UNIT_ITEM2 as the ratio above does, so the
                 // two values can disagree when those fields differ. Example: 3 units at 12.345
-                // gives 37.035, which rounds to 37.04 under banker's rounding because the digit
-                // after is 5 and the 4 is even… to 37.04.
+                // gives 37.035, which rounds to 37.04 under banker's rounding: the dropped digit
+                // is 5, so the result goes to the even last digit.
                 return (Math.Round((Convert.ToDecimal(VAL_UNIT_ITEM) * Convert.ToDecimal(CANT_UNID_ITEM)), 2)).ToString();
             }
         }
